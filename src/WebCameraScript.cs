@@ -83,5 +83,8 @@ public class WebCameraScript : MonoBehaviour {
 				ShowCamera();
 			}
     	}
+		if (GUI.Button(new Rect(100, 0, 100, 100), "SWITCH")) {
+			SwitchCamera();
+		}
 	}
 }
