@@ -1,11 +1,11 @@
-// Plays the engine; see README.md.
+// Plays the engine.
 using UnityEngine;
 
 class Program {
 	static WebCameraScript script;
 
 	public static void Load (string[] cameras) {
-		WebCamTexture.devices = [.. cameras.Select(c => new WebCamDevice { name = c.TrimEnd('*'), isFrontFacing = c.EndsWith("*") })];
+		WebCamTexture.devices = [.. cameras.Select(c => new WebCamDevice { name = c.TrimEnd('*'), isFrontFacing = c.EndsWith('*') })];
 		new GameObject("debugText");
 		script = new WebCameraScript { myCameraTexture = new GUITexture() };
 		script.SendMessage("Start");

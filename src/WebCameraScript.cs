@@ -25,7 +25,7 @@ public class WebCameraScript : MonoBehaviour {
 		/**
 	     * Handle the GUITexture.
 	     */
-		myCameraTexture.texture = webCameraTexture;
+		myCameraTexture.texture = webCameraTexture ??= new WebCamTexture(Screen.width, Screen.height);
 		webCameraTexture.Play();
 	}
 	

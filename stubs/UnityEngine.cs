@@ -13,7 +13,7 @@ public class GameObject {
 	public GameObject (string name) => named[name] = this;
 	public static GameObject Find (string name) => named[name];
 }
-public class MonoBehaviour { public void SendMessage (string methodName) => GetType().GetMethod(methodName, Instance | Public | NonPublic).Invoke(this, null); }
+public class MonoBehaviour { public void SendMessage (string methodName) => GetType().GetMethod(methodName, Instance | NonPublic).Invoke(this, null); }
 public class GUITexture {
 	public bool enabled = true;
 	public Transform transform = new();

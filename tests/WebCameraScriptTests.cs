@@ -4,7 +4,10 @@ public class WebCameraScriptTests {
 	public WebCameraScriptTests () => Program.Load(["back", "front*"]);
 
 	[Fact]
-	public void StartPlaysTheBackCameraUpsideDownAndUpdateCountsTheCameras () => Assert.Equal("Number of cameras:2 back <-1, -1, 1> playing:True shown:True", Program.Frame(""));
+	public void StartPlaysTheBackCameraUpsideDownAndUpdateCountsTheCameras () {
+		Assert.Equal("Number of cameras:2 back <-1, -1, 1> playing:True shown:True", Program.Frame(""));
+		Program.Load([]);
+	}
 
 	[Fact]
 	public void OnOffHidesThenShowsTheCamera () {
