@@ -34,7 +34,7 @@ public class WebCameraScript : MonoBehaviour {
 	 * Show the camera.
 	 */
 	public void ShowCamera(){
-		myCameraTexture.guiTexture.enabled = true;
+		myCameraTexture.enabled = true;
 		webCameraTexture.Play();
 	}
 	
@@ -42,7 +42,7 @@ public class WebCameraScript : MonoBehaviour {
 	 * Hide the camera.
 	 */
 	public void HideCamera(){
-		myCameraTexture.guiTexture.enabled = false;
+		myCameraTexture.enabled = false;
 		webCameraTexture.Stop();
 	}
 	

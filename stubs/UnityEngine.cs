@@ -18,7 +18,6 @@ public class GUITexture {
 	public bool enabled = true;
 	public Transform transform = new();
 	public WebCamTexture texture;
-	public GUITexture guiTexture => this;
 }
 public static class Screen { public const int width = 640, height = 480; }
 public static class GUI {
